@@ -1,0 +1,20 @@
+namespace WelraNex.MessageProvider {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.themindelectric.com/package/com.taw.cca.messageprovider.phoneterminal/")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PhoneTerminalLineState {
+        
+        private int stateField;
+        
+        public int state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace WelraNex.Users {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.themindelectric.com/package/com.taw.cca.data.users/")]
+    public class UserConfigurationResult {
+        
+        private ServiceResult serviceResultField;
+        
+        private UserConfiguration userConfigurationField;
+        
+        [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+        public ServiceResult serviceResult {
+            get {
+                return this.serviceResultField;
+            }
+            set {
+                this.serviceResultField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+        public UserConfiguration userConfiguration {
+            get {
+                return this.userConfigurationField;
+            }
+            set {
+                this.userConfigurationField = value;
+            }
+        }
+    }
+}
