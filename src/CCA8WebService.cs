@@ -6,8 +6,6 @@ namespace WelraNex
 	using WelraNex.Outcomes ;
 	using WelraNex.Interactions ;
 	using WelraNex.MessageProvider;
-	using WelraNex.PhoneTerminal ;
-	using WelraNex.Statistics;
 	using System.Windows.Forms;
 
 

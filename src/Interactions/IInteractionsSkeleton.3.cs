@@ -630,6 +630,40 @@ namespace WelraNex.Interactions {
             }
         }
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("transferSupervised", RequestNamespace="x", ResponseNamespace="x")]
+        [return: System.Xml.Serialization.SoapElementAttribute("Result")]
+        public ServiceResult transferSupervised(string sSessionId, string sInteractionId, string customId) {
+            object[] results = this.Invoke("transferSupervised", new object[] {
+                        sSessionId,
+                        sInteractionId,
+                        customId});
+            return ((ServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void transferSupervisedAsync(string sSessionId, string sInteractionId, string customId) {
+            this.transferSupervisedAsync(sSessionId, sInteractionId, customId, null);
+        }
+        
+        /// <remarks/>
+        public void transferSupervisedAsync(string sSessionId, string sInteractionId, string customId, object userState) {
+            if ((this.transferSupervisedOperationCompleted == null)) {
+                this.transferSupervisedOperationCompleted = new System.Threading.SendOrPostCallback(this.OntransferSupervisedOperationCompleted);
+            }
+            this.InvokeAsync("transferSupervised", new object[] {
+                        sSessionId,
+                        sInteractionId,
+                        customId}, this.transferSupervisedOperationCompleted, userState);
+        }
+        
+        private void OntransferSupervisedOperationCompleted(object arg) {
+            if ((this.transferSupervisedCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.transferSupervisedCompleted(this, new transferSupervisedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
         /// <summary>
         /// transferToSipAddress and transferToH323Address have the same parameter shape. Only the
         /// operation name decides how the service reads the address string.

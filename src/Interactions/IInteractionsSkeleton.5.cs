@@ -8,20 +8,6 @@ namespace WelraNex.Interactions {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MissedCall))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Media))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FormElementInteraction))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(InteractionAction))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CallBlocking))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Voicemail))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(InteractionInfo))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(InteractionHistoryEMailTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(IvrData))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IInteractions", Namespace="http://www.themindelectric.com/wsdl/IInteractionsSkeleton/")]
     public partial class IInteractionsSkeleton : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnterminateConferenceOperationCompleted(object arg) {
             if ((this.terminateConferenceCompleted != null)) {

@@ -505,5 +505,25 @@ namespace WelraNex.Interactions {
 			}
 			this.InvokeAsync("startCobrowsing", new object[] {sSessionId, sInteractionId}, this.startCobrowsingOperationCompleted, userState);
 		}
+		
+		private void OnstartCobrowsingOperationCompleted(object arg) {
+			if ((this.startCobrowsingCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.startCobrowsingCompleted(this, new startCobrowsingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		private bool IsLocalFileSystemWebService(string url) {
+			if (((url == null) 
+						|| (url == string.Empty))) {
+				return false;
+			}
+			System.Uri wsUri = new System.Uri(url);
+			if (((wsUri.Port >= 1024) 
+						&& (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+				return true;
+			}
+			return false;
+		}
 	}
 }

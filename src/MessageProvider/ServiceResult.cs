@@ -1,0 +1,20 @@
+namespace WelraNex.MessageProvider {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.themindelectric.com/package/com.taw.cca.common/")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ServiceResult {
+        
+        private int resultCodeField;
+        
+        public int resultCode {
+            get {
+                return this.resultCodeField;
+            }
+            set {
+                this.resultCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace WelraNex.MessageProvider {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.themindelectric.com/package/com.taw.cca.messageprovider.statistics/")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class WorkgroupInteractionStats {
+        
+        private int queuedInteractionsField;
+        
+        private int workgroupIdField;
+        
+        public int queuedInteractions {
+            get {
+                return this.queuedInteractionsField;
+            }
+            set {
+                this.queuedInteractionsField = value;
+            }
+        }
+        
+        public int workgroupId {
+            get {
+                return this.workgroupIdField;
+            }
+            set {
+                this.workgroupIdField = value;
+            }
+        }
+    }
+}
