@@ -49,11 +49,11 @@ namespace WelraNex
 		private	static bool				predictive				= false;
 		private static SetAgentPhoneType agentSetPhoneType;
 		/// <summary>
-		/// Both counts start at 100 each, so GetQueuedInteractions returns 200 until statistics
-		/// messages for both workgroups arrive.
+		/// Both counts start at 0, so GetQueuedInteractions returns 0 until statistics messages
+		/// for the workgroups arrive.
 		/// </summary>
-		private static int				queuedInteractions1     = 100;
-		private static int				queuedInteractions2     = 100;
+		private static int				queuedInteractions1     = 0;
+		private static int				queuedInteractions2     = 0;
 		private static string			alias; 
 		private static string			username;
 		/// <summary>

@@ -358,7 +358,7 @@ namespace ContactCenter
         /// <summary>The agent's sessions are told of the logout and end once they have polled it.</summary>
         SoapObject SupervisorLogout(string sessionId, int agentId)
         {
-            if (LoggedIn(sessionId) == null)
+            if (!sessions.ContainsKey(sessionId))
                 return Result(UnknownSession);
             List<Session> agentSessions = sessions.Values.Where(s => s.Agent.UserId == agentId).ToList();
             if (agentSessions.Count == 0)
