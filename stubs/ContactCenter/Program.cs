@@ -19,14 +19,21 @@ namespace ContactCenter
                 while ((line = Console.ReadLine()) != null)
                 {
                     string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (words.Length == 3 && words[0] == "call")
-                        Console.WriteLine("queued " + server.QueueCall(int.Parse(words[1]), words[2]));
-                    else if (words.Length == 2 && words[0] == "voicemail")
-                        Console.WriteLine("left " + server.LeaveVoicemail(int.Parse(words[1])));
-                    else if (words.Length == 1 && words[0] == "quit")
-                        return;
-                    else if (words.Length > 0)
-                        Console.WriteLine("unknown command");
+                    try
+                    {
+                        if (words.Length == 3 && words[0] == "call")
+                            Console.WriteLine("queued " + server.QueueCall(int.Parse(words[1]), words[2]));
+                        else if (words.Length == 2 && words[0] == "voicemail")
+                            Console.WriteLine("left " + server.LeaveVoicemail(int.Parse(words[1])));
+                        else if (words.Length == 1 && words[0] == "quit")
+                            return;
+                        else if (words.Length > 0)
+                            Console.WriteLine("unknown command");
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine(e.Message);
+                    }
                 }
                 // With no console to read, it serves until it is stopped.
                 Thread.Sleep(Timeout.Infinite);
