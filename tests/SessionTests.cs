@@ -105,6 +105,28 @@ namespace WelraNex.Tests
         }
 
         [Fact]
+        public void FailedReopenAfterTakeOverClearsTheSession()
+        {
+            ContactCenter.Session first = StandIn.SignIn("agent2");
+            SessionOpeningResult other = new ISessionSkeleton().open("welra", "agent2", "secret2", "127.0.0.2");
+            CCA8WebService.TakeOver(other.sessionInformation.sessionId);
+            first.Agent.Password = "changed";
+            try
+            {
+                CCA8WebService.GetMessages();
+            }
+            finally
+            {
+                first.Agent.Password = "secret2";
+            }
+
+            Assert.Equal("none", CCA8WebService.GetSessionID());
+            Assert.Equal(-1, CCA8WebService.GetUserID());
+            Assert.Equal(-1, CCA8WebService.GetRequestID());
+            Assert.Equal("none", CCA8WebService.GetLastInteractionID());
+        }
+
+        [Fact]
         public void SupervisorLogoutSetsTheLogoutFlagAtTheNextPoll()
         {
             string sessionId = StandIn.SignIn("agent3").Id;
