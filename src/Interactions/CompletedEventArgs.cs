@@ -2351,11 +2351,8 @@ namespace WelraNex.Interactions {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class stopAllRecordingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
         internal stopAllRecordingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
         }
     }
     
@@ -2395,11 +2392,8 @@ namespace WelraNex.Interactions {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class updateCobrowsingFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
         internal updateCobrowsingFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
         }
     }
     
@@ -2413,11 +2407,8 @@ namespace WelraNex.Interactions {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class updateVoicemailsStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
         internal updateVoicemailsStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
         }
     }
     
@@ -2431,11 +2422,8 @@ namespace WelraNex.Interactions {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class sendSmsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
         internal sendSmsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
         }
     }
     
@@ -2449,11 +2437,8 @@ namespace WelraNex.Interactions {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class searchMediaInteractionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
-        private object[] results;
-        
         internal searchMediaInteractionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
-            this.results = results;
         }
     }
 }
