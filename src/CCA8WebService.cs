@@ -806,6 +806,8 @@ namespace WelraNex
             
             try
             {
+				if( helpWebSite != null )
+					helpWebSite.Dispose();
 				helpWebSite = new System.Diagnostics.Process();
 				helpWebSite.StartInfo.FileName = "iexplore.exe";
 				helpWebSite.StartInfo.Arguments = "www.milavo.example/Call_Center_Software_Training.asp";
@@ -813,6 +815,8 @@ namespace WelraNex
 			}
 			catch(Exception e)
 			{
+				// A process that never started has nothing to wait for.
+				helpWebSite = null;
 				MessageBox.Show(e.Message);
 			}
 		}

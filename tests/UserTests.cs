@@ -61,7 +61,8 @@ namespace WelraNex.Tests
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            for (int i = 0; i < 200 && !Application.OpenForms.OfType<SetAgentPhoneType>().Any(f => f.IsHandleCreated); i++)
+            // Until SetPhoneType has shown the form and cleared the flag: showing it may already run an Invoke.
+            for (int i = 0; i < 200 && CCA8WebService.isSetPhoneTypeFormClosed; i++)
                 Thread.Sleep(50);
             return Application.OpenForms.OfType<SetAgentPhoneType>().Single();
         }
@@ -99,12 +100,19 @@ namespace WelraNex.Tests
         }
 
         [Fact]
-        public void HelpStartsOneBrowserWhileItsWindowIsOpen()
+        public void HelpStartsOneBrowserWhileItsWindowIsOpenAndAfterAFailedStart()
         {
             string log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("IEXPLORE_STAND_IN_LOG", log);
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
-            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            string path = Environment.GetEnvironmentVariable("PATH");
+
+            // With no browser to start, every press shows the error and a later one starts it.
+            Environment.SetEnvironmentVariable("PATH", "");
+            StandIn.WithMessageBox(() => { CCA8WebService.GetHelp(); return 0; });
+            StandIn.WithMessageBox(() => { CCA8WebService.GetHelp(); return 0; });
+
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
 
             CCA8WebService.GetHelp();
             for (int i = 0; i < 100 && new FileInfo(log).Length == 0; i++)
