@@ -37,7 +37,7 @@ namespace ContactCenter
         /// <summary>The request id the next poll is expected to carry.</summary>
         public int RequestId;
         public bool LoggedIn, Predictive, Ending;
-        public int Status = -1, LineState = LineOnHook;
+        public int Status = -1;
         public readonly List<SoapObject> Messages = new List<SoapObject>();
 
         public const int LineOnHook = 0, LineOffHook = 1;
@@ -348,7 +348,6 @@ namespace ContactCenter
             Session session = LoggedIn(sessionId);
             if (session == null)
                 return Result(UnknownSession);
-            session.LineState = lineState;
             session.Messages.Add(NewMessage(4, "phoneTerminalMessage", new SoapObject("messageprovider.phoneterminal", "PhoneTerminalMessage")
                 .Set("lineState", new SoapObject("messageprovider.phoneterminal", "PhoneTerminalLineState").Set("state", lineState))
                 .Set("type", 1)));
