@@ -409,7 +409,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();
 
 				// Unlike the transfer, the country code is passed to the service as a string.
 				result = interactions.dialExternalNumber( sessionID, countryCode, phoneNumber, 0, 0 );
@@ -428,7 +427,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();
 
 				result = interactions.sendToHold( sessionID, interactionID );
 				return result.resultCode;
@@ -446,7 +444,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();
 
 				result = interactions.sendToActive( sessionID, interactionID );
 				return result.resultCode;
@@ -464,7 +461,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				// The country code must parse as an integer; a non-numeric value throws, shows a
 				// message box and returns -1.
@@ -485,7 +481,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.transferSupervised( sessionID, interactionID, customID );
 				return result.resultCode;
@@ -503,7 +498,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.disconnect( sessionID, interactionID );
 				return result.resultCode;
@@ -584,7 +578,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.setOutcome( sessionID, interactionID, outcomeId, outcomeName, 0, 0, 0, 0, false );
 				return result.resultCode;
@@ -626,7 +619,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.createConference( sessionID );
 				return result.resultCode;
@@ -644,7 +636,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.terminateConference( sessionID, conferenceID );
 				return result.resultCode;
@@ -662,7 +653,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.sendToConference( sessionID, interactionID, conferenceID );
 				return result.resultCode;
@@ -839,7 +829,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.addToDoNotCallList( sessionID, phoneNumber );
 				return result.resultCode;
@@ -857,7 +846,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				// The cached user id from login is sent, so this needs a successful login;
 				// otherwise -1 is passed.
@@ -877,7 +865,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				result = interactions.accept( sessionID, interactionID );
 				return result.resultCode;
@@ -895,7 +882,6 @@ namespace WelraNex
 			{
 				IInteractionsSkeleton interactions = new IInteractionsSkeleton();
 				WelraNex.Interactions.ServiceResult result = new WelraNex.Interactions.ServiceResult();
-				GenerateInteractionIdResult generateInteraction = new GenerateInteractionIdResult();                
 
 				// The cached interaction id is cleared even when ending wrap-up fails.
 				result = interactions.endWrapup( sessionID, interactionID );
@@ -914,8 +900,7 @@ namespace WelraNex
 			try
 			{
 				WelraNex.Users.IUsersSkeleton usersSkeleton = new WelraNex.Users.IUsersSkeleton();
-				WelraNex.Users.UserConfigurationResult config = usersSkeleton.getConfiguration( sessionID );
-				return config;
+				return usersSkeleton.getConfiguration( sessionID );
 			}
 			catch( Exception e )
 			{
